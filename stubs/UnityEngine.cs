@@ -6,11 +6,11 @@ public class Object
 	public List<Object> parts;
 	public Transform transform => (Transform)parts[0];
 	public T GetComponent<T>() => parts.OfType<T>().FirstOrDefault();
-	public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+	public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 	{
 		var clone = new GameObject(original.parts.Skip(1).Select(part => (Object)part.MemberwiseClone()).ToArray());
 		clone.transform.position = position;
-		return clone;
+		return (T)(Object)clone;
 	}
 }
 

@@ -13,8 +13,7 @@ public class Projectile : MonoBehaviour
 		if (Input.GetButton("Fire1") && Time.time > nextFire)
 		{
 			nextFire = Time.time + fireRate;
-			GameObject clone;
-			clone = (GameObject)Instantiate(projectile, transform.position, transform.rotation);
+			GameObject clone = Instantiate(projectile, transform.position, transform.rotation);
 			clone.GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(0, 0, speed));
 			Physics.IgnoreCollision(clone.GetComponent<Collider>(), transform.root.GetComponent<Collider>());
 		}
